@@ -1,12 +1,6 @@
 using System;
 using System.Windows.Forms;
 using Microsoft.Win32;
-using MyCSV;
-using MyDataAccess;
-using MyExcel;
-using MySJ;
-using MyString;
-using MyUtility;
 
 namespace torrelio
 {

@@ -1,7 +1,6 @@
 using System;
 using System.Collections;
 using System.Windows.Forms;
-using hmslib;
 
 namespace torrelio
 {
@@ -69,6 +68,7 @@ namespace torrelio
             // 検索キーを設定
             initValues.Add("search_cd", hin_cd);
             f.initValues = initValues;
+            f.ShowDialog();
         }
 
     }

@@ -1,12 +1,6 @@
 using System;
 using System.Collections;
 using System.Windows.Forms;
-using us.syvara.hms;
-using us.syvara.hms.dbhelper;
-using us.syvara.hms.systemframework;
-using us.syvara.va.menu0b0.entry;
-using us.syvara.va.usercontrolgrid;
-using us.syvara.va.usercontrolgrid.datagridview;
 
 namespace torrelio
 {

@@ -1,0 +1,29 @@
+using System;
+using System.Windows.Forms;
+
+namespace torrelio
+{
+    /// <summary>
+    /// 共通ラベル
+    /// </summary>
+    public class BaseLabel : Label
+    {
+        public string GroupId { get; set; }
+        public bool IsDynamic { get; set; }
+        public int MaxLength { get; set; }
+        public string Prefix { get; set; }
+        public ControlUtil.TextKinds TextKind { get; set; }
+
+        public BaseLabel()
+        {
+            GroupId = "";
+        }
+
+        /// <summary>値（Text）</summary>
+        public string Value
+        {
+            get { return Text; }
+            set { Text = value; }
+        }
+    }
+}
