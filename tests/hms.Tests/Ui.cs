@@ -113,6 +113,16 @@ namespace torrelio.Tests
             Application.DoEvents();
         }
 
+        /// <summary>
+        /// コントロールの保護されたイベントメソッド（OnLeave、OnCellDoubleClickなど）を呼ぶ
+        /// </summary>
+        public static void call(Control ctl, string method, EventArgs e)
+        {
+            ctl.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance, null,
+                new Type[] { e.GetType() }, null).Invoke(ctl, new object[] { e });
+            Application.DoEvents();
+        }
+
         private static void tick(object sender, EventArgs e)
         {
             foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
