@@ -68,3 +68,90 @@ from (
 ) t
 where ('{yotei_cond}' <> '1' or t.now_stock + t.nyotei_su - t.syotei_su < 0)
 order by t.hin_cd
+--[exportList]
+select m.jan_cd, m.hin_cd, m.hin_rnm, m.htanka_komi, m.htanka, coalesce(z.now_stock, 0) as now_stock,
+    m.stanka1, m.stanka2, m.stanka3, m.stanka4, m.stanka5,
+    coalesce((select u.tanka from t_uri_tanka u where u.tok_cd = '{tok_cd}' and u.hin_cd = m.hin_cd
+              order by u.uri_ymd desc limit 1), m.tanka) as tanka,
+    m.utanka1, m.utanka2, m.utanka3, m.utanka4, m.utanka5
+from mhin m
+left join t_zaiko z on z.hin_cd = m.hin_cd
+where m.hin_cd in (select t.hin_cd
+    from (
+    select m.hin_cd, coalesce(z.now_stock, 0) as now_stock,
+        (select coalesce(sum(h.hacyu_su), 0) from t_hacyu h
+          where h.hin_cd = m.hin_cd and ('{nyotei_ymd}' = '' or h.nyuko_yotei_ymd <= '{nyotei_ymd}')) as nyotei_su,
+        (select coalesce(sum(s.syuka_su), 0) from t_syuka_yotei s
+          where s.hin_cd = m.hin_cd and ('{syotei_ymd}' = '' or s.syuka_yotei_ymd <= '{syotei_ymd}')) as syotei_su
+    from mhin m
+    left join mcode cat on cat.code_kbn = '05' and cat.code = m.cat_cd
+    left join mcode brand on brand.code_kbn = '06' and brand.code = m.brand_cd
+    left join m_siire sir on sir.sir_cd = m.sir_cd
+    left join t_zaiko z on z.hin_cd = m.hin_cd
+    left join (select hin_cd from mhin) ohin on ohin.hin_cd = m.oya_hin_cd
+    where ('{hin_cd}' = '' or m.hin_cd like '{hin_cd}%')
+      and ('{jan_cd}' = '' or m.jan_cd = '{jan_cd}')
+      and ('{hin_nm}' = '' or m.hin_nm like '%{hin_nm}%')
+      and ('{brand_cd}' = '' or m.brand_cd = '{brand_cd}')
+      and ('{hin_sts}' = '' or m.hin_sts = '{hin_sts}')
+      and ('{price_kbn}' = '' or m.price_kbn = '{price_kbn}')
+      and ('{cat_cd}' = '' or m.cat_cd = '{cat_cd}')
+      and ('{dcat_cd}' = '' or m.dcat_cd = '{dcat_cd}')
+      and ('{sir_cd}' = '' or m.sir_cd = '{sir_cd}')
+      and ('{ext_cat1_cd}' = '' or m.ext_cat1_cd = '{ext_cat1_cd}')
+      and ('{ext_cat2_cd}' = '' or m.ext_cat2_cd = '{ext_cat2_cd}')
+      and ('{ext_cat3_cd}' = '' or m.ext_cat3_cd = '{ext_cat3_cd}')
+      and ('{ext_cat4_cd}' = '' or m.ext_cat4_cd = '{ext_cat4_cd}')
+      and ('{uri_hin_flg}' = '' or m.uri_hin_flg = '{uri_hin_flg}')
+      and ('{biko}' = '' or m.biko1 like '%{biko}%' or m.biko2 like '%{biko}%')
+      and ('{st_cond}' <> '1' or coalesce(z.now_stock, 0) > 0)
+      and ('{stop_cond}' = '' or m.del_flg = '{stop_cond}')
+      and ('{inner_cond}' = '' or m.inner_flg = '{inner_cond}')
+      {oya-hin}
+      {dhin_flg}
+      {multi_cond_hin_nm}
+    ) t
+    where ('{yotei_cond}' <> '1' or t.now_stock + t.nyotei_su - t.syotei_su < 0))
+order by m.hin_cd
+--[export_sethin]
+select s.hin_cd, s.chin_cd, s.set_su, m.hin_nm, c.hin_nm as chin_nm
+from m_sethin s
+join mhin m on m.hin_cd = s.hin_cd
+left join mhin c on c.hin_cd = s.chin_cd
+where s.hin_cd in (select t.hin_cd
+    from (
+    select m.hin_cd, coalesce(z.now_stock, 0) as now_stock,
+        (select coalesce(sum(h.hacyu_su), 0) from t_hacyu h
+          where h.hin_cd = m.hin_cd and ('{nyotei_ymd}' = '' or h.nyuko_yotei_ymd <= '{nyotei_ymd}')) as nyotei_su,
+        (select coalesce(sum(s.syuka_su), 0) from t_syuka_yotei s
+          where s.hin_cd = m.hin_cd and ('{syotei_ymd}' = '' or s.syuka_yotei_ymd <= '{syotei_ymd}')) as syotei_su
+    from mhin m
+    left join mcode cat on cat.code_kbn = '05' and cat.code = m.cat_cd
+    left join mcode brand on brand.code_kbn = '06' and brand.code = m.brand_cd
+    left join m_siire sir on sir.sir_cd = m.sir_cd
+    left join t_zaiko z on z.hin_cd = m.hin_cd
+    left join (select hin_cd from mhin) ohin on ohin.hin_cd = m.oya_hin_cd
+    where ('{hin_cd}' = '' or m.hin_cd like '{hin_cd}%')
+      and ('{jan_cd}' = '' or m.jan_cd = '{jan_cd}')
+      and ('{hin_nm}' = '' or m.hin_nm like '%{hin_nm}%')
+      and ('{brand_cd}' = '' or m.brand_cd = '{brand_cd}')
+      and ('{hin_sts}' = '' or m.hin_sts = '{hin_sts}')
+      and ('{price_kbn}' = '' or m.price_kbn = '{price_kbn}')
+      and ('{cat_cd}' = '' or m.cat_cd = '{cat_cd}')
+      and ('{dcat_cd}' = '' or m.dcat_cd = '{dcat_cd}')
+      and ('{sir_cd}' = '' or m.sir_cd = '{sir_cd}')
+      and ('{ext_cat1_cd}' = '' or m.ext_cat1_cd = '{ext_cat1_cd}')
+      and ('{ext_cat2_cd}' = '' or m.ext_cat2_cd = '{ext_cat2_cd}')
+      and ('{ext_cat3_cd}' = '' or m.ext_cat3_cd = '{ext_cat3_cd}')
+      and ('{ext_cat4_cd}' = '' or m.ext_cat4_cd = '{ext_cat4_cd}')
+      and ('{uri_hin_flg}' = '' or m.uri_hin_flg = '{uri_hin_flg}')
+      and ('{biko}' = '' or m.biko1 like '%{biko}%' or m.biko2 like '%{biko}%')
+      and ('{st_cond}' <> '1' or coalesce(z.now_stock, 0) > 0)
+      and ('{stop_cond}' = '' or m.del_flg = '{stop_cond}')
+      and ('{inner_cond}' = '' or m.inner_flg = '{inner_cond}')
+      {oya-hin}
+      {dhin_flg}
+      {multi_cond_hin_nm}
+    ) t
+    where ('{yotei_cond}' <> '1' or t.now_stock + t.nyotei_su - t.syotei_su < 0))
+order by s.hin_cd, s.chin_cd

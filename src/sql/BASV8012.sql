@@ -32,3 +32,28 @@ where ('{hin_cd}' = '' or m.hin_cd like '{hin_cd}%')
   and ('{stop_cond}' = '' or m.del_flg = '{stop_cond}')
   {oya-hin}
 order by m.hin_cd
+--[exportList]
+select m.jan_cd, m.hin_cd, m.hin_rnm, m.htanka_komi, m.htanka, coalesce(z.now_stock, 0) as now_stock,
+    m.stanka1, m.stanka2, m.stanka3, m.stanka4, m.stanka5,
+    coalesce((select u.tanka from t_uri_tanka u where u.tok_cd = '{tok_cd}' and u.hin_cd = m.hin_cd
+              order by u.uri_ymd desc limit 1), m.tanka) as tanka,
+    m.utanka1, m.utanka2, m.utanka3, m.utanka4, m.utanka5
+from mhin m
+left join mcode brand on brand.code_kbn = '06' and brand.code = m.brand_cd
+left join mcode dcat on dcat.code_kbn = '14' and dcat.code = m.dcat_cd
+left join t_zaiko z on z.hin_cd = m.hin_cd
+left join (select hin_cd from mhin) ohin on ohin.hin_cd = m.oya_hin_cd
+where ('{hin_cd}' = '' or m.hin_cd like '{hin_cd}%')
+  and ('{jan_cd}' = '' or m.jan_cd = '{jan_cd}')
+  and ('{brand_cd}' = '' or m.brand_cd = '{brand_cd}')
+  and ('{hin_sts}' = '' or m.hin_sts = '{hin_sts}')
+  and ('{cat_cd}' = '' or m.cat_cd = '{cat_cd}')
+  and ('{hin_nm}' = '' or m.hin_nm like '%{hin_nm}%')
+  and ('{hosoku1}' = '' or m.hosoku1 like '%{hosoku1}%')
+  and ('{hosoku2}' = '' or m.hosoku2 like '%{hosoku2}%')
+  and ('{dcat_nm}' = '' or dcat.code_nm like '%{dcat_nm}%')
+  and ('{biko}' = '' or m.konpo_biko like '%{biko}%')
+  and ('{st_cond}' <> '1' or coalesce(z.now_stock, 0) > 0)
+  and ('{stop_cond}' = '' or m.del_flg = '{stop_cond}')
+  {oya-hin}
+order by m.hin_cd

@@ -123,6 +123,24 @@ namespace torrelio.Tests
             Application.DoEvents();
         }
 
+        /// <summary>
+        /// ファイルダイアログにファイル名を入力して決定する応答
+        /// </summary>
+        public static Action<Form> fileName(string path)
+        {
+            return f =>
+            {
+                ComboBox box = all(f).OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown);
+                box.Text = path;
+                ((Button)f.AcceptButton).PerformClick();
+            };
+        }
+
+        private static IEnumerable<Control> all(Control parent)
+        {
+            return parent.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(all(c)));
+        }
+
         private static void tick(object sender, EventArgs e)
         {
             foreach (Form f in Application.OpenForms.Cast<Form>().ToList())

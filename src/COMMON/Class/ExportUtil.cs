@@ -37,6 +37,7 @@ namespace torrelio
                 IXLWorksheet sheet = wb.Worksheets.Add("Sheet1");
                 Form frm = grid.FindForm();
                 sheet.Cell(1, 1).Value = frm == null ? "" : frm.Text;
+                sheet.Cell(1, 2).Style.NumberFormat.Format = "@";
                 sheet.Cell(1, 2).Value = DateTime.Now.ToString("yyyy/MM/dd");
                 for (int i = 0; i < cols.Count; i++)
                 {
