@@ -155,3 +155,33 @@ where s.hin_cd in (select t.hin_cd
     ) t
     where ('{yotei_cond}' <> '1' or t.now_stock + t.nyotei_su - t.syotei_su < 0))
 order by s.hin_cd, s.chin_cd
+--[insertHin]
+insert into mhin (hin_cd, hin_nm, upd_sid)
+select '{w_hin_cd}', '{w_hin_nm}', '{s_id}'
+where not exists (select 1 from mhin where hin_cd = '{w_hin_cd}')
+--[updateHin]
+update mhin set cat_cd = nullif('{w_cat_cd}', ''), brand_cd = nullif('{w_brand_cd}', ''), hin_nm = '{w_hin_nm}',
+    tanka = {w_tanka}, stanka = {w_stanka}, upd_sid = '{s_id}'
+where hin_cd = '{w_hin_cd}'
+--[chkHin]
+select hin_cd as chk_hin from mhin where hin_cd = '{w_hin_cd}'
+--[updateHin2]
+update mhin set hin_nm = '{w_hin_nm}', htanka = {w_htanka}, stanka = {w_stanka},
+    ext_cat2_cd = nullif('{w_ext_cat2_cd}', ''), cat_cd = nullif('{w_cat_cd}', ''), upd_sid = '{s_id}'
+where hin_cd = '{w_hin_cd}'
+--[insertSethinPtn]
+delete from m_sethin_ptn_comp where sethin_id = '{w_sethin_id}';
+delete from m_sethin_ptn where sethin_id = '{w_sethin_id}';
+insert into m_sethin_ptn (sethin_id, sethin_nm, biko1, set_iri_su1, set_iri_su2, set_iri_su)
+values ('{w_sethin_id}', '{w_sethin_nm}', '{w_biko1}', {w_set_iri_su1}, {w_set_iri_su2}, {w_set_iri_su})
+--[insertSethinPtnComp]
+insert into m_sethin_ptn_comp (sethin_id, row_no, org_hin_flg, hin_nm, chin_nm, color_cd, set_su)
+values ('{w_sethin_id}', {w_row_no}, '{w_org_hin_flg}', '{w_hin_nm}', '{w_chin_nm}', '{w_color_cd}', {w_set_su})
+--[updateSethin]
+delete from m_sethin where hin_cd = '{w_sethin_id}';
+insert into m_sethin (hin_cd, chin_cd, set_su)
+select '{w_sethin_id}', h.hin_cd, sum(c.set_su)
+from m_sethin_ptn_comp c
+join mhin h on h.hin_nm = c.chin_nm
+where c.sethin_id = '{w_sethin_id}'
+group by h.hin_cd
