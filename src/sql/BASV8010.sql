@@ -185,3 +185,8 @@ from m_sethin_ptn_comp c
 join mhin h on h.hin_nm = c.chin_nm
 where c.sethin_id = '{w_sethin_id}'
 group by h.hin_cd
+--[deleteHacyuWork]
+delete from w_hacyu where s_id = '{s_id}'
+--[insertHacyuWork]
+insert into w_hacyu (s_id, hin_cd, sir_cd, hacyu_su)
+select '{s_id}', hin_cd, sir_cd, {hacyu_su} from mhin where hin_cd = '{hin_cd}'

@@ -27,3 +27,12 @@ where ('{hin_cd}' = '' or m.hin_cd like '{hin_cd}%')
   and ('{stop_cond}' = '' or m.del_flg = '{stop_cond}')
   and ('{inner_cond}' = '' or m.inner_flg = '{inner_cond}')
 order by m.sir_cd, m.hin_cd
+--[deleteHacyuWork]
+delete from w_hacyu where s_id = '{s_id}'
+--[insertHacyuWork]
+insert into w_hacyu (s_id, hin_cd, sir_cd, hacyu_su)
+select '{s_id}', m.hin_cd, m.sir_cd,
+    (select coalesce(sum(s.syuka_su), 0) from t_syuka_yotei s where s.hin_cd = m.hin_cd)
+    - coalesce((select z.now_stock from t_zaiko z where z.hin_cd = m.hin_cd), 0)
+    - (select coalesce(sum(h.hacyu_su), 0) from t_hacyu h where h.hin_cd = m.hin_cd)
+from mhin m where m.hin_cd = '{hin_cd}'
