@@ -137,6 +137,17 @@ namespace torrelio.Tests
                 Assert.Equal(new[] { "A001", "A002", "A003", "A009" }, Db.col((BaseGrid)f.getControl("grdList"), "hin_cd"));
                 Ui.key(f, Keys.F6);
                 Assert.Equal("", f.getControl("hin_cd").Text);
+                // 条件項目でEnter：dken-v8010 が"0"でなければ即検索、"0"なら次の項目へ
+                f.getControl("hin_cd").Text = "B";
+                f.getControl("hin_cd").Focus();
+                Ui.key(f, Keys.Enter);
+                Assert.Equal(new[] { "B001" }, Db.col((BaseGrid)f.getControl("grdList"), "hin_cd"));
+                Db.sw("dken-v8010", "0");
+                f.getControl("hin_cd").Text = "C";
+                f.getControl("hin_cd").Focus();
+                Ui.key(f, Keys.Enter);
+                Assert.Equal(new[] { "B001" }, Db.col((BaseGrid)f.getControl("grdList"), "hin_cd"));
+                Assert.False(f.getControl("hin_cd").Focused);
                 Ui.key(f, Keys.F12);
                 Assert.False(f.Visible);
             });
