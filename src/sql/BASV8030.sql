@@ -4,5 +4,5 @@ sir_nm,仕入先名,400
 --[search]
 select sir_cd, sir_nm from m_siire
 where ('{sir_cd}' = '' or sir_cd like '{sir_cd}%')
-  and ('{sir_nm}' = '' or sir_nm like '%{sir_nm}%')
+  {multi_cond_sir_nm}
 order by sir_cd

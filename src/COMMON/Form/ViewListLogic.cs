@@ -22,10 +22,7 @@ namespace torrelio
         }
 
         /// <summary>詳細画面に渡すキー項目のフィールドID</summary>
-        protected virtual string getKeyFieldId()
-        {
-            return "";
-        }
+        protected abstract string getKeyFieldId();
 
         /// <summary>詳細画面を閉じた後に再検索するか</summary>
         protected virtual bool isReloadAfterEntry()
@@ -34,9 +31,7 @@ namespace torrelio
         }
 
         /// <summary>画面の入力内容から検索条件をセッションへ設定する</summary>
-        protected virtual void setSearchCond()
-        {
-        }
+        protected abstract void setSearchCond();
 
         /// <summary>起動時に検索するか</summary>
         protected virtual bool autoInitSearch()
@@ -45,9 +40,7 @@ namespace torrelio
         }
 
         /// <summary>固有の初期処理</summary>
-        protected virtual void initCustom()
-        {
-        }
+        protected abstract void initCustom();
 
         /// <summary>検索ボタンの検索画面を取得する</summary>
         protected virtual ISearchForm getSearchForm(string procId)
