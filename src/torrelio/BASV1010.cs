@@ -18,18 +18,18 @@ namespace torrelio
 
         private void InitializeComponent()
         {
-            addField("hin_cd", "品　　番", 0, 0, 150);
-            addField("hin_nm", "品　　名", 0, 1, 450);
-            addField("hin_rnm", "略　　称", 0, 2, 300);
-            addField("jan_cd", "JAN", 0, 3, 150);
-            addField("brand_cd", "ブランド", 0, 4, 60);
-            addField("cat_cd", "商品分類", 0, 5, 60);
-            addField("hin_sts", "商品状況", 0, 6, 60);
-            addField("sir_cd", "仕 入 先", 0, 7, 60);
-            addField("htanka", "定　　価", 1, 3, 100);
-            addField("tanka", "販売単価", 1, 4, 100);
-            addField("stanka", "仕入単価", 1, 5, 100);
-            addField("biko1", "備　　考", 1, 6, 200);
+            addViewField("hin_cd", "品　　番", 0, 0, 150);
+            addViewField("hin_nm", "品　　名", 0, 1, 450);
+            addViewField("hin_rnm", "略　　称", 0, 2, 300);
+            addViewField("jan_cd", "JAN", 0, 3, 150);
+            addViewField("brand_cd", "ブランド", 0, 4, 60);
+            addViewField("cat_cd", "商品分類", 0, 5, 60);
+            addViewField("hin_sts", "商品状況", 0, 6, 60);
+            addViewField("sir_cd", "仕 入 先", 0, 7, 60);
+            addViewField("htanka", "定　　価", 1, 3, 100);
+            addViewField("tanka", "販売単価", 1, 4, 100);
+            addViewField("stanka", "仕入単価", 1, 5, 100);
+            addViewField("biko1", "備　　考", 1, 6, 200);
             pnlMain.Dock = DockStyle.Fill;
             ClientSize = new Size(640, 300);
             Name = "BASV1010";
@@ -37,21 +37,11 @@ namespace torrelio
         }
 
         /// <summary>
-        /// ラベルと読み取り専用の項目を置く
+        /// ラベルと読み取り専用の項目を表の位置（列、行）に置く
         /// </summary>
-        private void addField(string name, string label, int col, int row, int width)
+        private void addViewField(string name, string label, int col, int row, int width)
         {
-            BaseLabel lbl = new BaseLabel();
-            lbl.AutoSize = true;
-            lbl.Location = new Point(10 + col * 320, 14 + row * 30);
-            lbl.Text = label;
-            BaseTextBox txt = new BaseTextBox();
-            txt.Name = name;
-            txt.Location = new Point(90 + col * 320, 10 + row * 30);
-            txt.ReadOnly = true;
-            txt.Size = new Size(width, 22);
-            pnlMain.Controls.Add(lbl);
-            pnlMain.Controls.Add(txt);
+            addField(name, label, 10 + col * 320, 10 + row * 30, width).ReadOnly = true;
         }
     }
 }

@@ -1,6 +1,4 @@
 using System;
-using System.Drawing;
-using System.Windows.Forms;
 
 namespace torrelio
 {
@@ -9,10 +7,6 @@ namespace torrelio
     /// </summary>
     public class BASV1050 : RegistStdForm
     {
-        private BaseLabel baseLabel1;
-        private BaseTextBox hin_cd;
-        private BaseTextBox hin_nm;
-
         public BASV1050()
         {
             InitializeComponent();
@@ -25,23 +19,8 @@ namespace torrelio
 
         private void InitializeComponent()
         {
-            baseLabel1 = new BaseLabel();
-            hin_cd = new BaseTextBox();
-            hin_nm = new BaseTextBox();
-            baseLabel1.AutoSize = true;
-            baseLabel1.Location = new Point(10, 14);
-            baseLabel1.Text = "品　　番";
-            hin_cd.Location = new Point(90, 10);
-            hin_cd.Name = "hin_cd";
-            hin_cd.Size = new Size(150, 22);
-            hin_cd.ToUpper = true;
-            hin_nm.Location = new Point(245, 10);
-            hin_nm.Name = "hin_nm";
-            hin_nm.ReadOnly = true;
-            hin_nm.Size = new Size(350, 22);
-            pnlMain.Controls.Add(baseLabel1);
-            pnlMain.Controls.Add(hin_cd);
-            pnlMain.Controls.Add(hin_nm);
+            addField("hin_cd", "品　　番", 10, 10, 150).ToUpper = true;
+            addField("hin_nm", null, 245, 10, 350).ReadOnly = true;
             pnlMain.Height = 45;
             BaseGrid grd = addDetailGrid();
             grd.AllowUserToAddRows = true;

@@ -47,6 +47,28 @@ namespace torrelio
         }
 
         /// <summary>
+        /// 項目（ラベルを付けるときはその右）を pnlMain に置く
+        /// </summary>
+        protected BaseTextBox addField(string name, string label, int x, int y, int width)
+        {
+            if (label != null)
+            {
+                BaseLabel lbl = new BaseLabel();
+                lbl.AutoSize = true;
+                lbl.Location = new Point(x, y + 4);
+                lbl.Text = label;
+                pnlMain.Controls.Add(lbl);
+                x += 80;
+            }
+            BaseTextBox txt = new BaseTextBox();
+            txt.Name = name;
+            txt.Location = new Point(x, y);
+            txt.Size = new Size(width, 22);
+            pnlMain.Controls.Add(txt);
+            return txt;
+        }
+
+        /// <summary>
         /// 明細一覧（grdDetail）を項目の下に置く
         /// </summary>
         protected BaseGrid addDetailGrid()
