@@ -38,6 +38,16 @@ namespace torrelio.Tests
                 Ui.answer(c => c.Close());
                 ((Button)f.getControl("btn_brand_cd")).PerformClick();
                 Assert.Equal("02", f.getControl("brand_cd").Text);
+                // Enterは選択中の行を決定する
+                Ui.answer(c =>
+                {
+                    BaseGrid grd = (BaseGrid)c.Controls.Find("grdCode", true)[0];
+                    grd.CurrentCell = grd.Rows[0].Cells[0];
+                    Ui.press(grd, Keys.Enter);
+                });
+                ((Button)f.getControl("btn_brand_cd")).PerformClick();
+                Assert.Equal("01", f.getControl("brand_cd").Text);
+                Assert.Equal("トレリオ", f.getControl("brand_nm").Text);
             });
         }
 

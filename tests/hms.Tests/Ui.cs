@@ -114,6 +114,19 @@ namespace torrelio.Tests
         }
 
         /// <summary>
+        /// キーを押したときのメッセージ（WM_KEYDOWN）をコントロールへ送る
+        /// </summary>
+        public static void press(Control ctl, Keys key)
+        {
+            Message msg = Message.Create(ctl.Handle, 0x100, (IntPtr)key, IntPtr.Zero);
+            if (!ctl.PreProcessMessage(ref msg))
+            {
+                typeof(Control).GetMethod("WndProc", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(ctl, new object[] { msg });
+            }
+            Application.DoEvents();
+        }
+
+        /// <summary>
         /// コントロールの保護されたイベントメソッド（OnLeave、OnCellDoubleClickなど）を呼ぶ
         /// </summary>
         public static void call(Control ctl, string method, EventArgs e)
@@ -156,22 +169,21 @@ namespace torrelio.Tests
                     FieldInfo fi = f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
                     messages.Add(fi == null ? f.Text : (string)fi.GetValue(f));
                 }
-                try
+                Action<Form> handler = handlers.Count > 0 && !isMessage ? handlers.Dequeue() : null;
+                // タイマーの処理の外で応答する（応答中に開いたメッセージにも応答できるように）
+                f.BeginInvoke((MethodInvoker)delegate
                 {
-                    if (handlers.Count > 0 && !isMessage)
+                    try
                     {
-                        handlers.Dequeue()(f);
+                        if (handler != null) handler(f);
+                        else f.Close();
                     }
-                    else
+                    catch (Exception ex)
                     {
+                        handlerError = handlerError ?? ex;
                         f.Close();
                     }
-                }
-                catch (Exception ex)
-                {
-                    handlerError = handlerError ?? ex;
-                    f.Close();
-                }
+                });
             }
         }
     }

@@ -32,6 +32,8 @@ namespace torrelio
             MonthCalendar cal = new MonthCalendar();
             cal.Name = "calendar";
             cal.MaxSelectionCount = 1;
+            // Monoでは既定の8.25ptだと日付が描かれないため大きめのフォントにする
+            cal.Font = new Font(cal.Font.FontFamily, 12F);
             DateTime current;
             if (DateTime.TryParse(LinkControl.Value, out current))
             {

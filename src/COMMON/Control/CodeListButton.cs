@@ -58,7 +58,12 @@ namespace torrelio
             };
             frm.KeyDown += delegate (object s, KeyEventArgs ev)
             {
-                if (ev.KeyCode == Keys.Enter) frm.DialogResult = DialogResult.OK;
+                if (ev.KeyCode == Keys.Enter)
+                {
+                    // 一覧が次の行へ移らないよう、Enterはここで処理済みにする
+                    ev.Handled = true;
+                    frm.DialogResult = DialogResult.OK;
+                }
                 else if (ev.KeyCode == Keys.Escape) frm.DialogResult = DialogResult.Cancel;
             };
             frm.Controls.Add(grd);
