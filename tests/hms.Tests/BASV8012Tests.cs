@@ -20,6 +20,18 @@ namespace torrelio.Tests
             return Db.col((BaseGrid)f.getControl("grdList"), "hin_cd");
         }
 
+        /// <summary>大分類と商品分類のコードを選ぶ（コード一覧の選択と同じく名称も表示する）</summary>
+        public static void pick(BASV8012 f, string catCd, string hinSts)
+        {
+            f.logic.clear();
+            foreach (string[] p in new[] { new[] { "cat_cd", catCd }, new[] { "hin_sts", hinSts } })
+            {
+                BaseTextBox txt = (BaseTextBox)f.getControl(p[0]);
+                txt.Value = p[1];
+                txt.bindName();
+            }
+        }
+
         [Fact]
         public void searchesByItsFields()
         {
@@ -31,6 +43,10 @@ namespace torrelio.Tests
                 Assert.Equal(new[] { "A001", "A002" }, searchBy(f, "hin_nm", "ボール"));
                 Assert.Equal(new[] { "A003" }, searchBy(f, "konpo_biko", "袋"));
                 Assert.Equal(new[] { "C001" }, searchBy(f, "hosoku2", "ST"));
+                pick(f, "10", "102");
+                Assert.Equal("消しゴム", f.getControl("hin_nm").Text);
+                f.logic.search(false);
+                Assert.Equal(new[] { "A003" }, Db.col((BaseGrid)f.getControl("grdList"), "hin_cd"));
             });
         }
 

@@ -91,11 +91,10 @@ namespace torrelio.Tests
         public void modelListExportAndCancelledDialog()
         {
             string path = tempFile();
-            string cancelled = tempFile();
             Ui.run(() =>
             {
                 BASV8012 f = Ui.show(new BASV8012());
-                f.getControl("hin_cd").Text = "B";
+                BASV8012Tests.pick(f, "20", "201");
                 f.getControl("tok_cd").Text = "T02";
                 Ui.answer(Ui.fileName(path));
                 Ui.key(f, Keys.F2);
@@ -103,7 +102,6 @@ namespace torrelio.Tests
                 Ui.key(f, Keys.F2);
                 Assert.Equal(new[] { "処理が完了しました。" }, Ui.messages);
             });
-            Assert.False(File.Exists(cancelled));
             using (XLWorkbook wb = new XLWorkbook(path))
             {
                 IXLWorksheet sheet = wb.Worksheet(1);
