@@ -30,8 +30,8 @@ from (
     select m.hin_cd, m.jan_cd, m.hin_nm, m.hin_kana, m.cat_cd, cat.code_nm as cat_nm,
         m.brand_cd, brand.code_nm as brand_nm, m.brand_cd || ' ' || coalesce(brand.code_nm, '') as brand_nm2,
         sir.sir_nm, m.hanyo_nm, m.iri_su, m.tani, m.hacyu_lot,
-        m.htanka, to_char(m.htanka, 'FM999,999,990.00') as htanka_f2,
-        m.tanka, to_char(m.tanka, 'FM999,999,990.00') as tanka_f2, m.stanka,
+        m.htanka, to_char(m.htanka, 'FM999999990.00') as htanka_f2,
+        m.tanka, to_char(m.tanka, 'FM999999990.00') as tanka_f2, m.stanka,
         coalesce(z.now_stock, 0) as now_stock,
         (select coalesce(sum(h.hacyu_su), 0) from t_hacyu h
           where h.hin_cd = m.hin_cd and ('{nyotei_ymd}' = '' or h.nyuko_yotei_ymd <= '{nyotei_ymd}')) as nyotei_su,

@@ -65,18 +65,21 @@ namespace torrelio.Tests
         public void type1ReadsBackGridExport()
         {
             Db.sw("yote-v8010", "0");
+            Db.sw("hin-utan-f", "1");
+            Db.exec("update mhin set tanka = 1200 where hin_cd = 'A001'");
             string path = Path.Combine(Path.GetTempPath(), "hms_" + Guid.NewGuid().ToString("N") + ".xlsx");
             Ui.run(() =>
             {
                 BASV8010 f = Ui.show(new BASV8010());
                 f.getControl("hin_cd").Text = "A00";
                 f.logic.search();
+                Assert.Equal("1200.00", Db.col((BaseGrid)f.getControl("grdList"), "tanka_f2")[0]);
                 Ui.answer(Ui.fileName(path));
                 Ui.key(f, Keys.F2);
             });
             Db.exec("update mhin set tanka = 1, stanka = 2, brand_cd = '02', hin_nm = 'x' where hin_cd = 'A001'");
             import(path);
-            Assert.Equal("ボールペン 黒|101|01|90|50", hin("A001", "hin_nm, cat_cd, brand_cd, tanka, stanka"));
+            Assert.Equal("ボールペン 黒|101|01|1200|50", hin("A001", "hin_nm, cat_cd, brand_cd, tanka::int, stanka"));
         }
 
         [Fact]
