@@ -32,6 +32,12 @@ namespace torrelio.Tests
                     Assert.Equal(new[] { "A001" }, Db.col(detail, "hin_cd"));
                     Assert.Equal(new[] { "10" }, Db.col(detail, "hacyu_su"));
                     Assert.Equal("北海製作所", entry.getControl("sir_nm").Text);
+                    // ありえない日付は登録しない
+                    entry.getControl("nyuko_yotei_ymd").Text = "2026/13/45";
+                    Ui.key(entry, Keys.F12);
+                    Assert.Equal(new[] { "2026/13/45は日付（yyyy/MM/dd）で入力してください。" }, Ui.messages);
+                    Assert.True(entry.Visible);
+                    Assert.Equal("1", Db.scalar("select count(*) from t_hacyu"));
                     entry.getControl("nyuko_yotei_ymd").Text = "2026/12/12";
                     Ui.key(entry, Keys.F12);
                 });

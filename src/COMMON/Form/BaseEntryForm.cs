@@ -102,6 +102,7 @@ namespace torrelio
             {
                 if (registMode)
                 {
+                    if (!logic.checkInput()) return;
                     logic.regist();
                 }
                 DialogResult = DialogResult.OK;

@@ -108,31 +108,6 @@ namespace torrelio
         }
 
         /// <summary>
-        /// 入力チェック（日付項目）
-        /// </summary>
-        public bool checkInput()
-        {
-            foreach (Control ctl in getAllControls(thisForm))
-            {
-                BaseTextBox txt = ctl as BaseTextBox;
-                if (txt == null || txt.TextKind != ControlUtil.TextKinds.Date || "".Equals(txt.Value))
-                {
-                    continue;
-                }
-                DateTime dt;
-                if (!DateTime.TryParseExact(txt.Value, new string[] { "yyyy/MM/dd", "yyyy/M/d", "yyyyMMdd" },
-                    null, System.Globalization.DateTimeStyles.None, out dt))
-                {
-                    MessageUtil.showMessage("HMSVCOMN_07", new string[] { txt.Value });
-                    txt.Focus();
-                    return false;
-                }
-                txt.Value = dt.ToString("yyyy/MM/dd");
-            }
-            return true;
-        }
-
-        /// <summary>
         /// 検索（入力チェックあり、該当なしはメッセージ）
         /// </summary>
         public void search()
