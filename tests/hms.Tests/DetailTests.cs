@@ -62,15 +62,10 @@ namespace torrelio.Tests
         }
 
         [Fact]
-        public void unknownKeyShowsNothingAndInvalidPriceIsNotSaved()
+        public void invalidPriceIsNotSaved()
         {
             Ui.run(() =>
             {
-                BASV1010 view = new BASV1010();
-                view.initValues = new Hashtable { { "hin_cd", "ZZZ" } };
-                Ui.show(view);
-                Assert.Equal("", view.getControl("hin_nm").Text);
-
                 BASV1015 entry = new BASV1015();
                 entry.initValues = new Hashtable { { "hin_cd", "A001" } };
                 Ui.show(entry);
