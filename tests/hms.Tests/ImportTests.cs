@@ -139,6 +139,19 @@ namespace torrelio.Tests
             Assert.Equal("0,0,ペン,消しゴム,白,3;1,1,セット,黒,,1", Db.scalar(
                 "select string_agg(concat_ws(',', row_no, org_hin_flg, hin_nm, chin_nm, color_cd, set_su), ';' order by row_no) from m_sethin_ptn_comp"));
             Assert.Equal("A003:3", Db.scalar("select string_agg(chin_cd || ':' || set_su, ',') from m_sethin where hin_cd = 'C001'"));
+
+            // 後の行で失敗したら、先の行も取り込まない
+            string bad = book(new object[] { 2, null, null, null, null, null, null, "ペン" },
+                new object[] { 3, "C001", "変更", null, 1, 1, 1, "2" }, new object[] { 4, "C002", "不正", null, 1, 1, 1, "x" });
+            Ui.run(() =>
+            {
+                BASV8010 f = Ui.show(new BASV8010());
+                Ui.answer(Ui.fileName(bad));
+                Ui.key(f, Keys.F8 | Keys.Shift);
+                Assert.NotEqual("取込が完了しました。", Ui.messages[0]);
+            });
+            Assert.Equal("新セット|2", Db.scalar("select sethin_nm || '|' || (select count(*) from m_sethin_ptn_comp) from m_sethin_ptn"));
+            Assert.Equal("A003:3", Db.scalar("select string_agg(chin_cd || ':' || set_su, ',') from m_sethin where hin_cd = 'C001'"));
         }
 
         [Fact]

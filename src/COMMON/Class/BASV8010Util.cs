@@ -69,6 +69,7 @@ namespace torrelio
             initValues.Add("search_cd", hin_cd);
             f.initValues = initValues;
             f.ShowDialog();
+            f.Dispose();
         }
 
     }

@@ -225,6 +225,7 @@ namespace torrelio
                     }
                 }
             }
+            ((Form)frm).Dispose();
         }
         #endregion
     }

@@ -163,6 +163,7 @@ namespace torrelio
             string sir_rec = getListFieldSelectedValue("grdList", new String[] { "sir_cd",  "sir_nm" });
             if (string.IsNullOrEmpty(sir_rec))
             {
+                updateScriptCommit("deleteHacyuWork");
                 return;
             }
 

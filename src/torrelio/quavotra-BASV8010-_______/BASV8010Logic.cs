@@ -214,6 +214,7 @@ namespace torrelio
                 }
                 if (workbook != null)
                 {
+                    workbook.Dispose();
                     workbook = null;
                 }
             }

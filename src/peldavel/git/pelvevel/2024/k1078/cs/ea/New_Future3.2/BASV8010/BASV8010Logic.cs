@@ -578,6 +578,7 @@ namespace torrelio
 				}
 				if (oWorkbook != null)
 				{
+					oWorkbook.Dispose();
 					oWorkbook = null;
 				}
 			}
@@ -1208,160 +1209,184 @@ namespace torrelio
 
 		private void doImportType2(string sFilename)
 		{
+			bool inTran = false;
+
 			// Excelファイル読み込み
 			FileStream fs = null;
 			XLWorkbook wb = null;
 			IXLWorksheet worksheet = null;
 
 			fs = new FileStream(sFilename, FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
-			wb = new XLWorkbook(fs, XLEventTracking.Disabled);
-			worksheet = wb.Worksheet(1);
-
-			// 固定列
-			string HIN_CD_PRINTER = "21";
-			string HIN_NM_RESET = "[reset]";
-			string IRI_SU_1 = "1";
-
-			// 列
-			int COL_NO_SETHIN_ID = 2;
-			int colNo_HIN_NM = 7;
-			int colNo_IRI_SU_1 = 4;
-			int colNo_IRI_SU_2 = 8;
-			int colNo_IRI_SU = 10;
-			int colNo_BIKO = 3;
-			int colNo_COLOR = 11;
-
-			// 品名行
-			ArrayList hinArr = new ArrayList();
-			int rowNoHinNm = 2;
-			int colMax = worksheet.ColumnCount();
-			string orgHinFlg = "0";
-			int colNo = 7;
-			while (colNo <= colMax)
+			try
 			{
-				if ("共通".Equals(getCellString(worksheet, 1, colNo)))
+				wb = new XLWorkbook(fs, XLEventTracking.Disabled);
+				worksheet = wb.Worksheet(1);
+
+				// 固定列
+				string HIN_CD_PRINTER = "21";
+				string HIN_NM_RESET = "[reset]";
+				string IRI_SU_1 = "1";
+
+				// 列
+				int COL_NO_SETHIN_ID = 2;
+				int colNo_HIN_NM = 7;
+				int colNo_IRI_SU_1 = 4;
+				int colNo_IRI_SU_2 = 8;
+				int colNo_IRI_SU = 10;
+				int colNo_BIKO = 3;
+				int colNo_COLOR = 11;
+
+				// 品名行
+				ArrayList hinArr = new ArrayList();
+				int rowNoHinNm = 2;
+				int colMax = worksheet.ColumnCount();
+				string orgHinFlg = "0";
+				int colNo = 7;
+				while (colNo <= colMax)
 				{
-					orgHinFlg = "1";
-				}
-
-				string val = getCellString(worksheet, rowNoHinNm, colNo);
-				if (string.IsNullOrEmpty(val))
-				{
-					colNo++;
-					continue;
-				}
-
-				string HIN_NM = val;
-				string CHIN_NM = "";
-				string[] HIN_NM_ARR = val.Split('/');
-
-				if (HIN_NM_ARR.Length > 1)
-				{
-					HIN_NM = HIN_NM_ARR[0];
-
-					string[] chinArr = HIN_NM_ARR[1].Split(' ');
-					if (chinArr.Length > 1)
+					if ("共通".Equals(getCellString(worksheet, 1, colNo)))
 					{
-						CHIN_NM = chinArr[1];
-					}
-					else
-					{
-						CHIN_NM = chinArr[0];
-					}
-				}
-
-				Hashtable hin = new Hashtable();
-				hin.Add("colNo", colNo);
-				hin.Add("orgHinFlg", orgHinFlg);
-				hin.Add("hinNm", HIN_NM);
-				hin.Add("childNm", CHIN_NM);
-
-				hinArr.Add(hin);
-
-				colNo++;
-			}
-
-			int rowNo = 3;
-			int lastRowNo = worksheet.RowCount();
-			string prev_sEthin_id = "";
-			int seq = 0;
-
-            for (; rowNo <= lastRowNo;rowNo++)
-			{
-				bool inUpdate = false;
-
-				string sEthinId = getCellString(worksheet, rowNo, 1);
-				if (!string.IsNullOrEmpty(sEthinId))
-				{
-					if (!string.IsNullOrEmpty(prev_sEthin_id))
-					{
-						updateScriptCommit("updateSethin");
+						orgHinFlg = "1";
 					}
 
-					setSessionLocalString("w_sethin_id", sEthinId);
-					setSessionLocalString("w_sethin_nm", getCellString(worksheet, rowNo, 2));
-					setSessionLocalString("w_biko1", getCellString(worksheet, rowNo, 3));
-					setSessionLocalString("w_set_iri_su1", sqlNullValue(getCellString(worksheet, rowNo, 4)));
-					setSessionLocalString("w_set_iri_su2", sqlNullValue(getCellString(worksheet, rowNo, 5)));
-					setSessionLocalString("w_set_iri_su", sqlNullValue(getCellString(worksheet, rowNo, 6)));
-
-					updateScriptCommit("insertSethinPtn");
-
-					prev_sEthin_id = sEthinId;
-					seq = 0;
-
-					inUpdate = true;
-				}
-
-				foreach (Hashtable hin in hinArr)
-				{
-					int chkColNo = (int)hin["colNo"];
-
-					string val = getCellString(worksheet, rowNo, chkColNo);
+					string val = getCellString(worksheet, rowNoHinNm, colNo);
 					if (string.IsNullOrEmpty(val))
 					{
+						colNo++;
 						continue;
 					}
 
-					string COLOR = "";
-					string HIN_SET_SU = "";
-					string[] valArr = val.Split(' ');
-					if (valArr.Length > 1)
+					string HIN_NM = val;
+					string CHIN_NM = "";
+					string[] HIN_NM_ARR = val.Split('/');
+
+					if (HIN_NM_ARR.Length > 1)
 					{
-						COLOR = valArr[0];
-						HIN_SET_SU = valArr[1];
+						HIN_NM = HIN_NM_ARR[0];
+
+						string[] chinArr = HIN_NM_ARR[1].Split(' ');
+						if (chinArr.Length > 1)
+						{
+							CHIN_NM = chinArr[1];
+						}
+						else
+						{
+							CHIN_NM = chinArr[0];
+						}
 					}
-					else
-					{
-						HIN_SET_SU = valArr[0];
-					}
 
-					setSessionLocalString("w_row_no", sqlNullValue(seq.ToString()));
-					setSessionLocalString("w_org_hin_flg", sqlNullValue(getNullString(hin["orgHinFlg"])));
-					setSessionLocalString("w_hin_nm", getNullString(hin["hinNm"]));
-					setSessionLocalString("w_chin_nm", getNullString(hin["childNm"]));
-					setSessionLocalString("w_color_cd", COLOR);
-					setSessionLocalString("w_set_su", sqlNullValue(HIN_SET_SU));
+					Hashtable hin = new Hashtable();
+					hin.Add("colNo", colNo);
+					hin.Add("orgHinFlg", orgHinFlg);
+					hin.Add("hinNm", HIN_NM);
+					hin.Add("childNm", CHIN_NM);
 
-					updateScriptCommit("insertSethinPtnComp");
+					hinArr.Add(hin);
 
-					seq++;
-					inUpdate = true;
+					colNo++;
 				}
 
-				if(!inUpdate){
-					break;
+				beginTran();
+				inTran = true;
+
+				int rowNo = 3;
+				int lastRowNo = worksheet.RowCount();
+				string prev_sEthin_id = "";
+				int seq = 0;
+
+	            for (; rowNo <= lastRowNo;rowNo++)
+				{
+					bool inUpdate = false;
+
+					string sEthinId = getCellString(worksheet, rowNo, 1);
+					if (!string.IsNullOrEmpty(sEthinId))
+					{
+						if (!string.IsNullOrEmpty(prev_sEthin_id))
+						{
+							updateScript("updateSethin");
+						}
+
+						setSessionLocalString("w_sethin_id", sEthinId);
+						setSessionLocalString("w_sethin_nm", getCellString(worksheet, rowNo, 2));
+						setSessionLocalString("w_biko1", getCellString(worksheet, rowNo, 3));
+						setSessionLocalString("w_set_iri_su1", sqlNullValue(getCellString(worksheet, rowNo, 4)));
+						setSessionLocalString("w_set_iri_su2", sqlNullValue(getCellString(worksheet, rowNo, 5)));
+						setSessionLocalString("w_set_iri_su", sqlNullValue(getCellString(worksheet, rowNo, 6)));
+
+						updateScript("insertSethinPtn");
+
+						prev_sEthin_id = sEthinId;
+						seq = 0;
+
+						inUpdate = true;
+					}
+
+					foreach (Hashtable hin in hinArr)
+					{
+						int chkColNo = (int)hin["colNo"];
+
+						string val = getCellString(worksheet, rowNo, chkColNo);
+						if (string.IsNullOrEmpty(val))
+						{
+							continue;
+						}
+
+						string COLOR = "";
+						string HIN_SET_SU = "";
+						string[] valArr = val.Split(' ');
+						if (valArr.Length > 1)
+						{
+							COLOR = valArr[0];
+							HIN_SET_SU = valArr[1];
+						}
+						else
+						{
+							HIN_SET_SU = valArr[0];
+						}
+
+						setSessionLocalString("w_row_no", sqlNullValue(seq.ToString()));
+						setSessionLocalString("w_org_hin_flg", sqlNullValue(getNullString(hin["orgHinFlg"])));
+						setSessionLocalString("w_hin_nm", getNullString(hin["hinNm"]));
+						setSessionLocalString("w_chin_nm", getNullString(hin["childNm"]));
+						setSessionLocalString("w_color_cd", COLOR);
+						setSessionLocalString("w_set_su", sqlNullValue(HIN_SET_SU));
+
+						updateScript("insertSethinPtnComp");
+
+						seq++;
+						inUpdate = true;
+					}
+
+					if(!inUpdate){
+						break;
+					}
 				}
+
+				if (!string.IsNullOrEmpty(prev_sEthin_id))
+				{
+					updateScript("updateSethin");
+				}
+				commitTran();
+				inTran = false;
 			}
-
-			if (!string.IsNullOrEmpty(prev_sEthin_id))
+			catch (Exception ex)
 			{
-				updateScriptCommit("updateSethin");
+				if (inTran)
+				{
+					rollbackTran();
+					inTran = false;
+				}
+				throw ex;
 			}
-
-			wb.Dispose();
-			fs.Close();
-			fs.Dispose();
+			finally
+			{
+				if (wb != null)
+				{
+					wb.Dispose();
+				}
+				fs.Close();
+				fs.Dispose();
+			}
 
 			return;
 		}
@@ -1531,6 +1556,7 @@ namespace torrelio
 				}
 				if (oWorkbook != null)
 				{
+					oWorkbook.Dispose();
 					oWorkbook = null;
 				}
 			}
