@@ -4,7 +4,7 @@ using System.Drawing;
 
 namespace torrelio {
 	/// <summary>
-	/// BASV8010inheritsViewListForm
+	/// BASV8010 商品一覧
 	/// </summary>
 	public class BASV8010 : ViewListForm {
 
@@ -2628,7 +2628,7 @@ namespace torrelio {
         {
             try
             {
-                ((BASV8010Logic)logic).doNyukin();
+                ((BASV8010Logic)logic).entrySethin();
             }
             catch (Exception ex)
             {

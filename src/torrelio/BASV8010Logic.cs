@@ -500,9 +500,9 @@ namespace torrelio
 
 				setSessionLocalString("tok_cd", getFieldString("tok_cd"));
 
-				ArrayList arrLastestDatas = selectScriptList("exportList");
+				ArrayList ary = selectScriptList("exportList");
 
-				if (arrLastestDatas.Count < 1)
+				if (ary.Count < 1)
 				{
 					MessageUtil.showMessage("HMSVCOMN_05");
 					return false;
@@ -533,10 +533,10 @@ namespace torrelio
 				setCellValue(oSheet, rowNo, 18, "卸税別5");
 				rowNo += 1;
 
-				foreach (Hashtable rec in arrLastestDatas)
+				foreach (Hashtable rec in ary)
 				{
 					string Hin_cd = DbUtil.getDbStringNoTrim(rec["hin_cd"]);
-					string vDouhaSu = "";
+					string suryo = "";
 
 					setCellString(oSheet, rowNo, 1, DbUtil.getDbStringNoTrim(rec["jan_cd"]));
 					setCellString(oSheet, rowNo, 2, Hin_cd);
@@ -545,7 +545,7 @@ namespace torrelio
 					setCellValue(oSheet, rowNo, 5, DbUtil.getDbStringNoTrim(rec["htanka"]));
 
 					setCellValue(oSheet, rowNo, 6, DbUtil.getDbStringNoTrim(rec["now_stock"]));
-					setCellValue(oSheet, rowNo, 7, vDouhaSu);
+					setCellValue(oSheet, rowNo, 7, suryo);
 					setCellValue(oSheet, rowNo, 8, DbUtil.getDbStringNoTrim(rec["stanka1"]));
 					setCellValue(oSheet, rowNo, 9, DbUtil.getDbStringNoTrim(rec["stanka2"]));
 					setCellValue(oSheet, rowNo, 10, DbUtil.getDbStringNoTrim(rec["stanka3"]));
@@ -620,9 +620,9 @@ namespace torrelio
             hinSir = "1".Equals(CodeUtil.getName("99", "hin-sirinf"));
 			bool inner = "1".Equals(CodeUtil.getName("99", "inn-v8010"));
 			bool yotei = "1".Equals(CodeUtil.getName("99", "yote-v8010"));
-			bool yrdr = "1".Equals(CodeUtil.getName("99", "sp-v8010-4"));
-			bool benicat = "1".Equals(CodeUtil.getName("99", "nccd-v8010"));
-			bool benibrand = "1".Equals(CodeUtil.getName("99", "nbcd-v8010"));
+			bool brandNm2 = "1".Equals(CodeUtil.getName("99", "sp-v8010-4"));
+			bool noCatCd = "1".Equals(CodeUtil.getName("99", "nccd-v8010"));
+			bool noBrandCd = "1".Equals(CodeUtil.getName("99", "nbcd-v8010"));
 			bool gridHinExt = false;
 			bool gridHinExtCat1Only = false;
 			biko1 = "1".Equals(CodeUtil.getName("99", "bk1-v8010"));
@@ -773,7 +773,7 @@ namespace torrelio
 			setSessionLocalString("hin-srcmid", CodeUtil.getName("99", "hin-srcmid"));
 			setSessionLocalString("hin-renkei", CodeUtil.getName("99", "hin-renkei"));
 			setFieldVisible("btnSF11", "1".Equals(CodeUtil.getName("99", "sp-v8010-3")));
-			if (yrdr)
+			if (brandNm2)
 			{
 				setListColVisible("grdList", new string[] { "brand_nm" }, false, false);
 				setListColVisible("grdList", new string[] { "brand_nm2" }, true, false);
@@ -782,12 +782,12 @@ namespace torrelio
 			{
 				setListColVisible("grdList", new string[] { "brand_nm2" }, false, false);
 			}
-			if (benibrand)
+			if (noBrandCd)
 			{
 				setListColVisible("grdList", new string[] { "brand_cd" }, false, false);
 				grd.Columns["hin_nm"].Width += 40;
 			}
-			if (benicat)
+			if (noCatCd)
 			{
 				setListColVisible("grdList", new string[] { "cat_cd" }, false, false);
 				grd.Columns["hin_nm"].Width += 40;
@@ -909,9 +909,9 @@ namespace torrelio
 		}
 
 		/// <summary>
-		/// [入庫登録]ボタンのイベント
+		/// [構成品マスタ]ボタンのイベント
 		/// </summary>
-		public void doNyukin()
+		public void entrySethin()
 		{
 			string id = getKeyFieldId();
 			string sValue = getListFieldSelectedValue("grdList", new string[] { id });
@@ -940,10 +940,10 @@ namespace torrelio
 			if (string.IsNullOrEmpty(sValue))
 				return;
 
-			string[] vals2 = sValue.Split('/');
+			string[] vals = sValue.Split('/');
 
-			setSessionLocalString("hin_cd", vals2[0]);
-			setSessionLocalString("hacyu_su", sqlNullValue(vals2[1]) + "*(-1)");
+			setSessionLocalString("hin_cd", vals[0]);
+			setSessionLocalString("hacyu_su", sqlNullValue(vals[1]) + "*(-1)");
 
 			updateScriptCommit("deleteHacyuWork");
 			updateScriptCommit("insertHacyuWork");
@@ -979,10 +979,10 @@ namespace torrelio
 		public void custom_List()
 		{
 			//照会一覧の取得
-			BaseGrid LIST01 = (BaseGrid)getForm().getControl("grdList");
+			BaseGrid grd = (BaseGrid)getForm().getControl("grdList");
 
 			//背景色の変更(照会一覧)
-			foreach (DataGridViewRow drv in LIST01.Rows)
+			foreach (DataGridViewRow drv in grd.Rows)
 			{
 				decimal zaiko = getCellNum(drv.Cells["yotei_stock"].Value);
 				decimal nyotei = getCellNum(drv.Cells["nyotei_su"].Value);
@@ -1291,22 +1291,22 @@ namespace torrelio
 
 				int rowNo = 3;
 				int lastRowNo = worksheet.RowCount();
-				string prev_sEthin_id = "";
+				string prevSethinId = "";
 				int seq = 0;
 
 	            for (; rowNo <= lastRowNo;rowNo++)
 				{
 					bool inUpdate = false;
 
-					string sEthinId = getCellString(worksheet, rowNo, 1);
-					if (!string.IsNullOrEmpty(sEthinId))
+					string sethinId = getCellString(worksheet, rowNo, 1);
+					if (!string.IsNullOrEmpty(sethinId))
 					{
-						if (!string.IsNullOrEmpty(prev_sEthin_id))
+						if (!string.IsNullOrEmpty(prevSethinId))
 						{
 							updateScript("updateSethin");
 						}
 
-						setSessionLocalString("w_sethin_id", sEthinId);
+						setSessionLocalString("w_sethin_id", sethinId);
 						setSessionLocalString("w_sethin_nm", getCellString(worksheet, rowNo, 2));
 						setSessionLocalString("w_biko1", getCellString(worksheet, rowNo, 3));
 						setSessionLocalString("w_set_iri_su1", sqlNullValue(getCellString(worksheet, rowNo, 4)));
@@ -1315,7 +1315,7 @@ namespace torrelio
 
 						updateScript("insertSethinPtn");
 
-						prev_sEthin_id = sEthinId;
+						prevSethinId = sethinId;
 						seq = 0;
 
 						inUpdate = true;
@@ -1362,7 +1362,7 @@ namespace torrelio
 					}
 				}
 
-				if (!string.IsNullOrEmpty(prev_sEthin_id))
+				if (!string.IsNullOrEmpty(prevSethinId))
 				{
 					updateScript("updateSethin");
 				}
@@ -1506,9 +1506,9 @@ namespace torrelio
 
 				setSessionLocalString("tok_cd", getFieldString("tok_cd"));
 
-				ArrayList arrLastestDatas = selectScriptList("export_sethin");
+				ArrayList ary = selectScriptList("export_sethin");
 
-				if (arrLastestDatas.Count < 1)
+				if (ary.Count < 1)
 				{
 					MessageUtil.showMessage("HMSVCOMN_05");
 					return false;
@@ -1525,7 +1525,7 @@ namespace torrelio
 				setCellValue(oSheet, rowNo, 5, "部品名");
 				rowNo += 1;
 
-				foreach (Hashtable rec in arrLastestDatas)
+				foreach (Hashtable rec in ary)
 				{
 					string Hin_cd = DbUtil.getDbStringNoTrim(rec["hin_cd"]);
 

@@ -1496,7 +1496,7 @@ namespace torrelio
         {
             try
             {
-                ((BASV8012Logic)this.logic).doNyukin();
+                ((BASV8012Logic)this.logic).entrySethin();
             }
             catch (Exception ex)
             {

@@ -314,8 +314,8 @@ namespace torrelio
             return null;
         }
 
-        // 入金登録
-        public void doNyukin()
+        // 構成品マスタ登録
+        public void entrySethin()
         {
 
             string keyFieldId = this.getKeyFieldId();

@@ -40,9 +40,9 @@ namespace torrelio
             f.initValues = initValues;
 
             // モーダルアプリケーションループを起動
-            ApplicationContext ns = new ApplicationContext(); //アプリケーションコンテキストをインスタンス化
-            ns.MainForm = f; //f をメインフォームに関連付ける
-            Application.Run(ns);
+            ApplicationContext context = new ApplicationContext(); //アプリケーションコンテキストをインスタンス化
+            context.MainForm = f; //f をメインフォームに関連付ける
+            Application.Run(context);
         }
         
         /// <summary>
