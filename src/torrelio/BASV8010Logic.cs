@@ -484,8 +484,6 @@ namespace torrelio
 
 		private bool doExport(string outputFilename)
 		{
-			Hashtable paramInfo = new Hashtable();
-
 			bool bSaved = false;
 			XLWorkbook oWorkbook = null;
 			IXLWorksheet oSheet = null;
@@ -672,14 +670,14 @@ namespace torrelio
 				grd.Columns["hin_nm"].Width += 100;
 			}
 
-			Control dmyCtrl = (BaseTextBox)getForm().getControl("cat_cd");
+			BaseTextBox catCd = (BaseTextBox)getForm().getControl("cat_cd");
 
-			((BaseTextBox)getForm().getControl("cat_cd")).ParentConnectMode = ((pCmb == true) ? true : false);
+			catCd.ParentConnectMode = pCmb;
 
 			if (!pCmb)
 			{
-				((BaseTextBox)getForm().getControl("cat_cd")).ParentCode = null;
-				((BaseTextBox)dmyCtrl).bindName();
+				catCd.ParentCode = null;
+				catCd.bindName();
 			}
 
 			if (hinDhin)
@@ -1222,20 +1220,6 @@ namespace torrelio
 				wb = new XLWorkbook(fs, XLEventTracking.Disabled);
 				worksheet = wb.Worksheet(1);
 
-				// 固定列
-				string HIN_CD_PRINTER = "21";
-				string HIN_NM_RESET = "[reset]";
-				string IRI_SU_1 = "1";
-
-				// 列
-				int COL_NO_SETHIN_ID = 2;
-				int colNo_HIN_NM = 7;
-				int colNo_IRI_SU_1 = 4;
-				int colNo_IRI_SU_2 = 8;
-				int colNo_IRI_SU = 10;
-				int colNo_BIKO = 3;
-				int colNo_COLOR = 11;
-
 				// 品名行
 				ArrayList hinArr = new ArrayList();
 				int rowNoHinNm = 2;
@@ -1490,8 +1474,6 @@ namespace torrelio
 
 		private bool doExport2(string outputFilename)
 		{
-			Hashtable paramInfo = new Hashtable();
-
 			bool bSaved = false;
 			XLWorkbook oWorkbook = null;
 			IXLWorksheet oSheet = null;
@@ -1527,8 +1509,6 @@ namespace torrelio
 
 				foreach (Hashtable rec in ary)
 				{
-					string Hin_cd = DbUtil.getDbStringNoTrim(rec["hin_cd"]);
-
 					setCellString(oSheet, rowNo, 1, DbUtil.getDbStringNoTrim(rec["hin_cd"]));
 					setCellString(oSheet, rowNo, 2, DbUtil.getDbStringNoTrim(rec["chin_cd"]));
 					setCellValue(oSheet, rowNo, 3, DbUtil.getDbStringNoTrim(rec["set_su"]));

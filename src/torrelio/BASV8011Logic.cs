@@ -89,22 +89,23 @@ namespace torrelio
             setGroupVisible("hin-jan", hinJan);
             setGroupVisible("hin-brand", hinBrand);
             setFieldVisible("btn_brand_cd", hinBrand);
+            BaseGrid grd = (BaseGrid)thisForm.getControl("grdList");
 
             if (!hinJan)
             {
                 setListColVisible("grdList", new String[] { "jan_cd" }, false, false);
-                ((BaseGrid)thisForm.getControl("grdList")).Columns["hin_nm"].Width = ((BaseGrid)thisForm.getControl("grdList")).Columns["hin_nm"].Width + 120;
+                grd.Columns["hin_nm"].Width += 120;
             }
             if (!hinBrand)
             {
                 setListColVisible("grdList", new String[] { "brand_cd", "brand_nm" }, false, false);
-                ((BaseGrid)thisForm.getControl("grdList")).Columns["hin_nm"].Width = ((BaseGrid)thisForm.getControl("grdList")).Columns["hin_nm"].Width + 200;
+                grd.Columns["hin_nm"].Width += 200;
             }
 
             if (grd_tanka)
             {
                 setListColVisible("grdList", new String[] { "tanka" }, false, false);
-                ((BaseGrid)thisForm.getControl("grdList")).Columns["hin_nm"].Width = ((BaseGrid)thisForm.getControl("grdList")).Columns["hin_nm"].Width + 95;
+                grd.Columns["hin_nm"].Width += 95;
             }
 
             // 内製表示

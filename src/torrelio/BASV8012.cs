@@ -1,9 +1,6 @@
 using System;
-using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-
-using ClosedXML.Excel;
 
 namespace torrelio
 {

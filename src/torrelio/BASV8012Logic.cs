@@ -2,7 +2,6 @@ using System;
 using System.Collections;
 using System.Windows.Forms;
 using System.Drawing;
-using System.Runtime.Versioning;
 
 // 概要：商品一覧マスタビューのロジッククラス
 // 作成日：2016/10/17
@@ -123,7 +122,6 @@ namespace torrelio
         /// <summary>Excelファイル 出力実行</summary>
         private bool doExport(string outputFilename)
         {
-            Hashtable param = new Hashtable();
             bool result = false;
             XLWorkbook workbook = null;
             IXLWorksheet oSheet = null;
@@ -343,9 +341,8 @@ namespace torrelio
             //数値に変換できるか調べる
             if (Int32.TryParse(auto_hosoku, out auto_hosoken))
             {
-                TextBox TempName = (TextBox)thisForm.getControl("hosoku2");
-                int tmpLength = TempName.TextLength;
-                if (tmpLength >= auto_hosoken)
+                TextBox hosoku2 = (TextBox)thisForm.getControl("hosoku2");
+                if (hosoku2.TextLength >= auto_hosoken)
                 {
                     searchNoCheck();
                 }

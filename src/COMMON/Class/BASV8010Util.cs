@@ -13,7 +13,7 @@ namespace torrelio
         /// <param name="hin_cd">検索キー値</param>
         public static void showModal(string id, string hin_cd)
         {
-            torrelio.BASV8010Util.showModal(id, hin_cd, "");
+            showModal(id, hin_cd, "");
         }
 
         /// <summary>
@@ -24,7 +24,6 @@ namespace torrelio
         public static void showAppLoop(string id, string hin_cd, string extFlg)
         {
             ViewListForm f = null;
-            bool isSelectMode = true;
             id = id.ToLower();
             if ("basv8010".Equals(id))
             {
@@ -53,7 +52,6 @@ namespace torrelio
         public static void showModal(string id, string hin_cd, string extFlg)
         {
             ViewListForm f = null;
-            bool isSelectMode = true;
             id = id.ToLower();
             if ("basv8010".Equals(id))
             {
